@@ -1,0 +1,55 @@
+namespace Licence
+{
+    partial class LicenesPanel
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this._textBox_licenskey = new System.Windows.Forms.TextBox();
+            this.button1 = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // _textBox_licenskey
+            // 
+            this._textBox_licenskey.Location = new System.Drawing.Point(12, 12);
+            this._textBox_licenskey.Name = "_textBox_licenskey";
+            this._textBox_licenskey.Size = new System.Drawing.Size(752, 20);
+            this._textBox_licenskey.TabIndex = 0;
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(781, 12);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(75, 23);
+            this.button1.TabIndex = 1;
+            this.button1.Text = "Copy";
+            this.button1.UseVisualStyleBackColor = true;
+            // 
+            // LicenesPanel
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(905, 273);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this._textBox_licenskey);
+            this.Name = "LicenesPanel";
+            this.Text = "LicenesPanel";
+            this.Shown += new System.EventHandler(this.LicenesPanel_Shown);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.TextBox _textBox_licenskey;
+        private System.Windows.Forms.Button button1;
+    }
+}

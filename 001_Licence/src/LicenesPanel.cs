@@ -1,0 +1,45 @@
+using System;
+using System.Windows.Forms;
+
+namespace Licence
+{
+    public partial class LicenesPanel : Form
+    {
+        public LicenesPanel()
+        {
+            InitializeComponent();
+        }
+
+        internal LicensKeys LicensFileKeys = null;
+
+        private void LicenesPanel_Shown(object sender, EventArgs e)
+        {
+            try
+            {
+                 _textBox_licenskey.Text = LicensFileKeys.LicensSwap;
+            }
+            catch
+            {
+                _textBox_licenskey.Text = "Ungültig";
+            }
+
+
+        }
+
+        public bool WebService_OnLine(string url)
+        {
+            System.Net.WebRequest req = System.Net.WebRequest.Create(url);
+            req.Timeout = 500;
+            try
+            {
+                System.Net.WebResponse resp = req.GetResponse();
+                return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+    }
+}
