@@ -34,6 +34,7 @@ namespace Licence
             this.button1.TabIndex = 1;
             this.button1.Text = "Copy";
             this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // LicenesPanel
             // 

@@ -26,6 +26,11 @@ namespace Licence
 
         }
 
+        private void button1_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(_textBox_licenskey.Text);
+        }
+
         public bool WebService_OnLine(string url)
         {
             System.Net.WebRequest req = System.Net.WebRequest.Create(url);
@@ -33,6 +38,7 @@ namespace Licence
             try
             {
                 System.Net.WebResponse resp = req.GetResponse();
+                resp.Close();
                 return true;
             }
             catch

@@ -66,11 +66,12 @@ namespace Licence
 
         public bool WebService_OnLine(string swap)
         {
-            System.Net.WebRequest req = System.Net.WebRequest.Create("http://203.0.113.35/Licens/?Swap=" + HttpUtility.UrlEncode(swap) +"&m=" + HttpUtility.UrlEncode(Environment.MachineName));
+            System.Net.WebRequest req = System.Net.WebRequest.Create("http://" + Lizens.LicenceServer + "/Licens/?Swap=" + HttpUtility.UrlEncode(swap) +"&m=" + HttpUtility.UrlEncode(Environment.MachineName));
             req.Timeout = 1000;
             try
             {
                 System.Net.WebResponse resp = req.GetResponse();
+                resp.Close();
                 return true;
             }
             catch
@@ -140,6 +141,7 @@ namespace Licence
             string dat = DateTime.Now.ToShortDateString();
             mac += "|" + dat;
             string LicensString = LicenceFingerPrint.Encrypt(mac, true, LicenceFingerPrint.encryptionKey);
+            LicensFileKeys.LicensSwap = LicensString;
             return LicensString;
         }
 
@@ -230,6 +232,11 @@ namespace Licence
                 returnValue += bytes[i].ToString("X2");
             }
             return returnValue;
+        }
+
+        private static string[] getOperationalMacAddresses(bool operationalOnly)
+        {
+            return Lizens.getOperationalMacAddresses(operationalOnly);
         }
         #endregion
 

@@ -5,6 +5,9 @@ using Microsoft.Win32;
 using System.Net.Sockets;
 using System.Net;
 using System.Web;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Net.NetworkInformation;
 
 namespace Licence
 {
@@ -23,13 +26,23 @@ namespace Licence
             }
         }
 
+        /// <summary>
+        /// Host of the licence server: the appSettings entry LicenceServer of the program's config
+        /// file, this machine when there is none.
+        /// </summary>
+        public static string LicenceServer
+        {
+            get { return ConfigurationManager.AppSettings["LicenceServer"] ?? "127.0.0.1"; }
+        }
+
         public bool WebService_OnLine(string key)
         {
-            System.Net.WebRequest req = System.Net.WebRequest.Create("http://203.0.113.35/Licens/?Swap=" + HttpUtility.UrlEncode(key) +"&m=" + HttpUtility.UrlEncode(Environment.MachineName));
+            System.Net.WebRequest req = System.Net.WebRequest.Create("http://" + LicenceServer + "/Licens/?Swap=" + HttpUtility.UrlEncode(key) +"&m=" + HttpUtility.UrlEncode(Environment.MachineName));
             req.Timeout = 1000;
             try
             {
                 System.Net.WebResponse resp = req.GetResponse();
+                resp.Close();
                 return true;
             }
             catch
@@ -38,7 +51,7 @@ namespace Licence
             }
         }
 
-        public  int Valid(string key, string lincens,out string message)
+        public  int Valid(string key, string lincens,ref string message)
         {
             string value = LicenceFingerPrint.Decrypt(key, true, LicenceFingerPrint.encryptionKey);
             string[] kexstring = value.Split(new char[] { '|' });
@@ -182,6 +195,24 @@ namespace Licence
                 returnValue += bytes[i].ToString("X2");
             }
             return returnValue;
+        }
+
+        /// <summary>
+        /// MAC addresses of the network interfaces (only those that are up, if operationalOnly),
+        /// loopback left out, sorted so that [0] is the same on every call.
+        /// </summary>
+        internal static string[] getOperationalMacAddresses(bool operationalOnly)
+        {
+            List<string> macs = new List<string>();
+            foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+            {
+                if (nic.NetworkInterfaceType == NetworkInterfaceType.Loopback) continue;
+                if (operationalOnly && nic.OperationalStatus != OperationalStatus.Up) continue;
+                string mac = ByteToHex(nic.GetPhysicalAddress().GetAddressBytes());
+                if (mac != "") macs.Add(mac);
+            }
+            macs.Sort(StringComparer.Ordinal);
+            return macs.ToArray();
         }
         #endregion
     }

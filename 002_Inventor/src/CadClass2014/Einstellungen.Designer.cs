@@ -1774,7 +1774,7 @@ namespace CadClass2014
             string currentProgramm =  ass.Location;
     
             string filename = currentProgramm;
-            string[] path = filename.Split('\\');
+            string[] path = filename.Split('\\', '/');
             path[path.Length - 1] = "Hilfe\\index.html";
             string helpURL = string.Join("\\", path);
 
@@ -1783,7 +1783,7 @@ namespace CadClass2014
 
             sInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Maximized;
 
-            sInfo.Arguments = helpURL;
+            sInfo.Arguments = "\"" + helpURL + "\"";
             System.Diagnostics.Process.Start(sInfo);
         }
 
