@@ -51,18 +51,27 @@ namespace Tests
 
         /// <summary>
         /// Runs act on the first shown form of type T, from a timer that ticks inside its modal loop.
+        /// The result, asked once the form is gone, tells whether act closed it; one that act leaves open
+        /// is closed on the next tick, so that no test hangs.
         /// </summary>
-        public static void WhenShown<T>(Action<T> act) where T : Form
+        public static Func<bool> WhenShown<T>(Action<T> act) where T : Form
         {
+            T shown = null;
+            bool leftOpen = false;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Dispose();
-                act(form);
+                if (shown != null)
+                {
+                    leftOpen = true;
+                    shown.DialogResult = DialogResult.Abort;
+                    return;
+                }
+                shown = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (shown != null) act(shown);
             };
             timer.Start();
+            return () => { timer.Dispose(); return shown != null && !leftOpen; };
         }
     }
 }

@@ -56,7 +56,7 @@ namespace Tests
         public void LicencePanelShowsTheRequestKeyCopiesItAndRefusesWithoutALicence()
         {
             string shown = null;
-            UI.WhenShown<LicenesPanel>(panel =>
+            Func<bool> closed = UI.WhenShown<LicenesPanel>(panel =>
             {
                 shown = UI.Get<TextBox>(panel, "_textBox_licenskey").Text;
                 UI.Get<Button>(panel, "button1").PerformClick();
@@ -64,6 +64,7 @@ namespace Tests
             });
 
             Assert.False(new Licens().LicenesOpen());
+            Assert.True(closed());
             Assert.Matches(KeyForm, shown);
             Assert.Equal(shown, Clipboard.GetText());
             Assert.Equal(Lizens.getOperationalMacAddresses(true)[0] + "|" + DateTime.Now.ToShortDateString(),

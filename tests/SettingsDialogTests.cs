@@ -126,7 +126,7 @@ namespace Tests
         {
             Einstellungen dialog = OpenLicenceTab();
             string mail = null;
-            UI.WhenShown<eMailActivate>(form =>
+            Func<bool> closed = UI.WhenShown<eMailActivate>(form =>
             {
                 mail = Text(form, "_textBox_mail");
                 UI.Get<Button>(form, "_button_copy_clip").PerformClick();
@@ -136,7 +136,7 @@ namespace Tests
 
             Assert.Contains(Text(dialog, "txtSerialkey"), mail);
             Assert.Equal("license@vendor.example" + Environment.NewLine + mail, Clipboard.GetText());
-            Assert.Empty(Application.OpenForms.OfType<eMailActivate>());
+            Assert.True(closed());
             dialog.Close();
         }
 
@@ -172,7 +172,7 @@ namespace Tests
         {
             Einstellungen dialog = Open();
             string[] shown = null;
-            UI.WhenShown<AboutBox1>(form =>
+            Func<bool> closed = UI.WhenShown<AboutBox1>(form =>
             {
                 shown = new[] { Text(form, "labelProductName"), Text(form, "labelVersion"), Text(form, "labelCopyright") };
                 UI.Get<Button>(form, "okButton").PerformClick();
@@ -180,7 +180,7 @@ namespace Tests
             UI.Get<ToolStripMenuItem>(dialog, "infoToolStripMenuItem").PerformClick();
 
             Assert.Equal(new[] { "CADClass", "Version 1.0.0.0", "© Copyright 2015 Beispielfirma" }, shown);
-            Assert.Empty(Application.OpenForms.OfType<AboutBox1>());
+            Assert.True(closed());
             dialog.Close();
         }
 
@@ -190,7 +190,7 @@ namespace Tests
             Einstellungen dialog = Open();
             string elsewhere = System.IO.Path.Combine(Folder, "elsewhere");
             string before = null;
-            UI.WhenShown<CadClass2014.Path>(form =>
+            Func<bool> closed = UI.WhenShown<CadClass2014.Path>(form =>
             {
                 before = Text(form, "_textBox_path");
                 UI.Get<Control>(form, "_textBox_path").Text = elsewhere;
@@ -199,6 +199,7 @@ namespace Tests
             UI.Call(dialog, "ablageortToolStripMenuItem_Click", null, EventArgs.Empty);
             dialog.Close();
 
+            Assert.True(closed());
             Assert.Equal(Folder, before);
             List<string> liste = new List<string>();
             new Config().Read_Config(liste);
