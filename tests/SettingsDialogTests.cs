@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using CadClass2014;
 using Licence;
 using Microsoft.Win32;
@@ -46,6 +47,10 @@ namespace Tests
             Assert.Equal("Schweißzeichnung", Text(dialog, "txtZInhaltSchweißbaugruppe"));
             Assert.Equal("Präsentation", Text(dialog, "txtDateitypPräsentation"));
             Assert.Equal("Testversion abgelaufen! -1", Text(dialog, "label_status"));
+            List<string> liste = new List<string>();
+            new Config().Read_Config(liste);
+            Assert.Contains("Größe|Größe|Checked", liste);
+            Assert.Contains("Norm|Norm|Checked", liste);
 
             string installed = Registry.LocalMachine.OpenSubKey(Lizens.key_path64).GetValue("InstallKey").ToString();
             string expected = Lizens.getOperationalMacAddresses(true)[0] + "|" + LicenceFingerPrint.Decrypt(installed, true, LicenceFingerPrint.encryptionKey);
@@ -61,9 +66,16 @@ namespace Tests
             Einstellungen dialog = Open();
             UI.Get<Control>(dialog, "txtMaterial").Text = "Werkstoff";
             UI.Get<CheckBox>(dialog, "chkNorm").Checked = false;
+            UI.Get<Control>(dialog, "cboGenLänge").Text = "1";
+            UI.Get<Control>(dialog, "cboGenFläche").Text = "3";
+            UI.Get<Control>(dialog, "cboGenMasse").Text = "4";
             string serial = Text(dialog, "txtSerialkey");
             PerformClick(dialog, control);
             Assert.True(dialog.IsDisposed);
+            XElement root = XDocument.Load(ConfigFile).Root;
+            Assert.EndsWith("|1", (string)root.Element("Blechteil").Element("Zuschnittslänge"));
+            Assert.EndsWith("|1", (string)root.Element("Blechteil").Element("Zuschnittsbreite"));
+            Assert.EndsWith("|4", (string)root.Element("Baugruppe").Element("BaugruppeMasse"));
 
             Einstellungen next = Open();
             Assert.Equal("Werkstoff", Text(next, "txtMaterial"));

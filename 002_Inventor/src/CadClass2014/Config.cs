@@ -98,6 +98,7 @@ namespace CadClass2014
             }
             catch
             {
+                if (reader != null) reader.Close();
                 MessageBox.Show("Configdatei nicht vorhanden!");
             }
         }
@@ -196,7 +197,11 @@ namespace CadClass2014
                 }
                 reader.Close();
             }
-            catch { MessageBox.Show("Configdatei nicht vorhanden!"); }
+            catch
+            {
+                if (reader != null) reader.Close();
+                MessageBox.Show("Configdatei nicht vorhanden!");
+            }
         }
 
 
@@ -332,7 +337,7 @@ namespace CadClass2014
             Settings = new XmlWriterSettings();
             Settings.Indent = true;
 
-            xmltxtWriter = XmlWriter.Create(PFad);
+            xmltxtWriter = XmlWriter.Create(PFad, Settings);
 
             Licence.Lizens Lisens = new Licence.Lizens();
             string licens = Lisens.createLicens();
@@ -380,8 +385,8 @@ namespace CadClass2014
             //für ContentCenterPart
             xmltxtWriter.WriteStartElement("ContentCenterPart");
             xmltxtWriter.WriteElementString("Bezeichnung", "Bezeichnung|Checked");
-            xmltxtWriter.WriteElementString("Größe", "Größe|Checked</Größe");
-            xmltxtWriter.WriteElementString("Norm", "Norm|Checked</Norm");
+            xmltxtWriter.WriteElementString("Größe", "Größe|Checked");
+            xmltxtWriter.WriteElementString("Norm", "Norm|Checked");
             xmltxtWriter.WriteEndElement();
             //für Baugruppe
             xmltxtWriter.WriteStartElement("Baugruppe");
@@ -540,8 +545,9 @@ namespace CadClass2014
                 }
                 catch
                 {
+                    if (reader != null) reader.Close();
                     MessageBox.Show("Configdatei nicht vorhanden!");
-                    return xPath;
+                    return PFad;
                 }
             }
             else

@@ -2125,8 +2125,8 @@ namespace CadClass2014
             Liste.Add("-&Biegeradius&" + txtBiegeradius.Text.ToString() + "|mm|" + chkBiegeradius.CheckState + "|" + cboGenLänge.Text.ToString());
             Liste.Add("-&Blechmaterial&" + txtBlechmaterial.Text.ToString() + "|" + chkBlechmaterial.CheckState);
             Liste.Add("-&Blechstärke&" + txtBlechstärke.Text.ToString() + "|mm|" + chkBlechstärke.CheckState + "|" + cboGenLänge.Text.ToString());
-            Liste.Add("-&Zuschnittslänge&" + txtZuschnittslänge.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkZuschnittslänge.CheckState + "|" + cboGenFläche.Text.ToString());
-            Liste.Add("-&Zuschnittsbreite&" + txtZuschnittsbreite.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkZuschnittslänge.CheckState + "|" + cboGenFläche.Text.ToString());
+            Liste.Add("-&Zuschnittslänge&" + txtZuschnittslänge.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkZuschnittslänge.CheckState + "|" + cboGenLänge.Text.ToString());
+            Liste.Add("-&Zuschnittsbreite&" + txtZuschnittsbreite.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkZuschnittslänge.CheckState + "|" + cboGenLänge.Text.ToString());
             Liste.Add("End");
 
             Liste.Add("K&ContentCenterPart");
@@ -2139,7 +2139,7 @@ namespace CadClass2014
             Liste.Add("A&BaugruppeLänge&" + txtAllgemeinLänge.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkBaugruppeLänge.CheckState + "|" + this.cboGenLänge.Text.ToString());
             Liste.Add("-&BaugruppeBreite&" + txtAllgemeinBreite.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkBaugruppeBreite.CheckState + "|" + this.cboGenLänge.Text.ToString());
             Liste.Add("-&BaugruppeHöhe&" + txtAllgemeinHöhe.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkBaugruppeHöhe.CheckState + "|" + this.cboGenLänge.Text.ToString());
-            Liste.Add("-&BaugruppeMasse&" + txtAllgemeinMasse.Text.ToString() + "|" + this.cboGenMasseEinheit.Text.ToString() + "|" + chkBaugruppeMasse.CheckState + "|" + this.cboGenLänge.Text.ToString());
+            Liste.Add("-&BaugruppeMasse&" + txtAllgemeinMasse.Text.ToString() + "|" + this.cboGenMasseEinheit.Text.ToString() + "|" + chkBaugruppeMasse.CheckState + "|" + this.cboGenMasse.Text.ToString());
             Liste.Add("-&BaugruppeVolumen&" + txtAllgemeinVolumen.Text.ToString() + "|" + this.cboGenVolumenEinheit.Text.ToString() + "|" + chkBaugruppeVolumen.CheckState + "|" + this.cboGenVolumen.Text.ToString());
             Liste.Add("-&BaugruppeFläche&" + txtAllgemeinFläche.Text.ToString() + "|" + this.cboGenFlächeEinheit.Text.ToString() + "|" + chkBaugruppeFläche.CheckState + "|" + this.cboGenFläche.Text.ToString());
             Liste.Add("End");
