@@ -547,7 +547,7 @@ namespace CadClass2014
                 {
                     if (reader != null) reader.Close();
                     MessageBox.Show("Configdatei nicht vorhanden!");
-                    return PFad;
+                    return string.IsNullOrEmpty(xPath) ? PFad : xPath;
                 }
             }
             else
