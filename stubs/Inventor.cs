@@ -1,6 +1,6 @@
 // Stand-in for the CAD host's own types (its type library is not on this machine and no registry
 // serves it): plain declarations of the types that the interop declarations in
-// 002_Inventor/src/Inventor name, so that they compile. They do nothing.
+// CadClass2014/src/Inventor name, so that they compile. They do nothing.
 namespace Inventor
 {
     public interface Ribbon { }
