@@ -59,7 +59,7 @@ namespace Tests
             Func<bool> closed = UI.WhenShown<LicenesPanel>(panel =>
             {
                 shown = UI.Get<TextBox>(panel, "_textBox_licenskey").Text;
-                UI.Get<Button>(panel, "button1").PerformClick();
+                UI.Get<Button>(panel, "_button_copy").PerformClick();
                 panel.Close();
             });
 

@@ -125,7 +125,7 @@ namespace Tests
         {
             Einstellungen dialog = OpenLicenceTab();
             Clipboard.SetText("123A-B45C-67DE");
-            UI.Get<Button>(dialog, "_button_past").PerformClick();
+            UI.Get<Button>(dialog, "_button_paste").PerformClick();
 
             Assert.Equal("", Text(dialog, "txtLicenskey"));
             Assert.Equal("Testversion abgelaufen!", Text(dialog, "label_status"));
@@ -141,9 +141,9 @@ namespace Tests
             {
                 mail = Text(form, "_textBox_mail");
                 UI.Get<Button>(form, "_button_copy_clip").PerformClick();
-                UI.Get<Button>(form, "button1").PerformClick();
+                UI.Get<Button>(form, "_button_cancel").PerformClick();
             });
-            UI.Get<Button>(dialog, "_button_acvtivate").PerformClick();
+            UI.Get<Button>(dialog, "_button_activate").PerformClick();
 
             Assert.Contains(Text(dialog, "txtSerialkey"), mail);
             Assert.Equal("license@vendor.example" + Environment.NewLine + mail, Clipboard.GetText());

@@ -16,7 +16,7 @@ namespace Licence
         private void InitializeComponent()
         {
             this._textBox_licenskey = new System.Windows.Forms.TextBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this._button_copy = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // _textBox_licenskey
@@ -26,22 +26,22 @@ namespace Licence
             this._textBox_licenskey.Size = new System.Drawing.Size(752, 20);
             this._textBox_licenskey.TabIndex = 0;
             // 
-            // button1
+            // _button_copy
             // 
-            this.button1.Location = new System.Drawing.Point(781, 12);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "Copy";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this._button_copy.Location = new System.Drawing.Point(781, 12);
+            this._button_copy.Name = "_button_copy";
+            this._button_copy.Size = new System.Drawing.Size(75, 23);
+            this._button_copy.TabIndex = 1;
+            this._button_copy.Text = "Copy";
+            this._button_copy.UseVisualStyleBackColor = true;
+            this._button_copy.Click += new System.EventHandler(this._button_copy_Click);
             // 
             // LicenesPanel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(905, 273);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this._button_copy);
             this.Controls.Add(this._textBox_licenskey);
             this.Name = "LicenesPanel";
             this.Text = "LicenesPanel";
@@ -51,6 +51,6 @@ namespace Licence
         }
 
         private System.Windows.Forms.TextBox _textBox_licenskey;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button _button_copy;
     }
 }

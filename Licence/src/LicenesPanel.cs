@@ -26,7 +26,7 @@ namespace Licence
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void _button_copy_Click(object sender, EventArgs e)
         {
             Clipboard.SetText(_textBox_licenskey.Text);
         }

@@ -91,7 +91,7 @@ namespace CadClass2014
             this.chkMaterial = new System.Windows.Forms.CheckBox();
             this.txtMaterial = new System.Windows.Forms.TextBox();
             this.Material = new System.Windows.Forms.Label();
-            this.tbpContnetCenter = new System.Windows.Forms.TabPage();
+            this.tbpContentCenter = new System.Windows.Forms.TabPage();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.chkNorm = new System.Windows.Forms.CheckBox();
             this.txtNorm = new System.Windows.Forms.TextBox();
@@ -143,7 +143,7 @@ namespace CadClass2014
             this.chkMaßstab = new System.Windows.Forms.CheckBox();
             this.txtMaßstab = new System.Windows.Forms.TextBox();
             this.label31 = new System.Windows.Forms.Label();
-            this.tbp = new System.Windows.Forms.TabPage();
+            this.tbpDateitypen = new System.Windows.Forms.TabPage();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
             this.txtDateitypContentCenter = new System.Windows.Forms.TextBox();
             this.label34 = new System.Windows.Forms.Label();
@@ -159,8 +159,8 @@ namespace CadClass2014
             this.label39 = new System.Windows.Forms.Label();
             this.tbpLicens = new System.Windows.Forms.TabPage();
             this.label_status = new System.Windows.Forms.Label();
-            this._button_past = new System.Windows.Forms.Button();
-            this._button_acvtivate = new System.Windows.Forms.Button();
+            this._button_paste = new System.Windows.Forms.Button();
+            this._button_activate = new System.Windows.Forms.Button();
             this.label40 = new System.Windows.Forms.Label();
             this.txtLicenskey = new System.Windows.Forms.TextBox();
             this.label_produkt = new System.Windows.Forms.Label();
@@ -182,14 +182,14 @@ namespace CadClass2014
             this.tbpBauteil.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.groupBox3.SuspendLayout();
-            this.tbpContnetCenter.SuspendLayout();
+            this.tbpContentCenter.SuspendLayout();
             this.groupBox5.SuspendLayout();
             this.tbpBaugruppe.SuspendLayout();
             this.groupBox6.SuspendLayout();
             this.tbpZeichnung.SuspendLayout();
             this.groupBox8.SuspendLayout();
             this.groupBox7.SuspendLayout();
-            this.tbp.SuspendLayout();
+            this.tbpDateitypen.SuspendLayout();
             this.groupBox9.SuspendLayout();
             this.tbpLicens.SuspendLayout();
             this.menuStrip1.SuspendLayout();
@@ -219,10 +219,10 @@ namespace CadClass2014
             // 
             this.tabControl1.Controls.Add(this.tbpAllgemein);
             this.tabControl1.Controls.Add(this.tbpBauteil);
-            this.tabControl1.Controls.Add(this.tbpContnetCenter);
+            this.tabControl1.Controls.Add(this.tbpContentCenter);
             this.tabControl1.Controls.Add(this.tbpBaugruppe);
             this.tabControl1.Controls.Add(this.tbpZeichnung);
-            this.tabControl1.Controls.Add(this.tbp);
+            this.tabControl1.Controls.Add(this.tbpDateitypen);
             this.tabControl1.Controls.Add(this.tbpLicens);
             this.tabControl1.Location = new System.Drawing.Point(12, 27);
             this.tabControl1.Name = "tabControl1";
@@ -542,7 +542,7 @@ namespace CadClass2014
             this.txtAllgemeinLänge.Name = "txtAllgemeinLänge";
             this.txtAllgemeinLänge.Size = new System.Drawing.Size(159, 20);
             this.txtAllgemeinLänge.TabIndex = 1;
-            this.txtAllgemeinLänge.TextChanged += new System.EventHandler(this.txtAllgemineLänge_TextChanged);
+            this.txtAllgemeinLänge.TextChanged += new System.EventHandler(this.txtAllgemeinLänge_TextChanged);
             // 
             // label1
             // 
@@ -775,16 +775,16 @@ namespace CadClass2014
             this.Material.TabIndex = 0;
             this.Material.Text = "Material";
             // 
-            // tbpContnetCenter
+            // tbpContentCenter
             // 
-            this.tbpContnetCenter.Controls.Add(this.groupBox5);
-            this.tbpContnetCenter.Location = new System.Drawing.Point(4, 22);
-            this.tbpContnetCenter.Name = "tbpContnetCenter";
-            this.tbpContnetCenter.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpContnetCenter.Size = new System.Drawing.Size(445, 333);
-            this.tbpContnetCenter.TabIndex = 2;
-            this.tbpContnetCenter.Text = "ContentCenter";
-            this.tbpContnetCenter.UseVisualStyleBackColor = true;
+            this.tbpContentCenter.Controls.Add(this.groupBox5);
+            this.tbpContentCenter.Location = new System.Drawing.Point(4, 22);
+            this.tbpContentCenter.Name = "tbpContentCenter";
+            this.tbpContentCenter.Padding = new System.Windows.Forms.Padding(3);
+            this.tbpContentCenter.Size = new System.Drawing.Size(445, 333);
+            this.tbpContentCenter.TabIndex = 2;
+            this.tbpContentCenter.Text = "ContentCenter";
+            this.tbpContentCenter.UseVisualStyleBackColor = true;
             // 
             // groupBox5
             // 
@@ -1272,16 +1272,16 @@ namespace CadClass2014
             this.label31.TabIndex = 0;
             this.label31.Text = "Zeichnungsmaßstab";
             // 
-            // tbp
+            // tbpDateitypen
             // 
-            this.tbp.Controls.Add(this.groupBox9);
-            this.tbp.Location = new System.Drawing.Point(4, 22);
-            this.tbp.Name = "tbp";
-            this.tbp.Padding = new System.Windows.Forms.Padding(3);
-            this.tbp.Size = new System.Drawing.Size(445, 333);
-            this.tbp.TabIndex = 5;
-            this.tbp.Text = "Dateitypen";
-            this.tbp.UseVisualStyleBackColor = true;
+            this.tbpDateitypen.Controls.Add(this.groupBox9);
+            this.tbpDateitypen.Location = new System.Drawing.Point(4, 22);
+            this.tbpDateitypen.Name = "tbpDateitypen";
+            this.tbpDateitypen.Padding = new System.Windows.Forms.Padding(3);
+            this.tbpDateitypen.Size = new System.Drawing.Size(445, 333);
+            this.tbpDateitypen.TabIndex = 5;
+            this.tbpDateitypen.Text = "Dateitypen";
+            this.tbpDateitypen.UseVisualStyleBackColor = true;
             // 
             // groupBox9
             // 
@@ -1403,8 +1403,8 @@ namespace CadClass2014
             // tbpLicens
             // 
             this.tbpLicens.Controls.Add(this.label_status);
-            this.tbpLicens.Controls.Add(this._button_past);
-            this.tbpLicens.Controls.Add(this._button_acvtivate);
+            this.tbpLicens.Controls.Add(this._button_paste);
+            this.tbpLicens.Controls.Add(this._button_activate);
             this.tbpLicens.Controls.Add(this.label40);
             this.tbpLicens.Controls.Add(this.txtLicenskey);
             this.tbpLicens.Controls.Add(this.label_produkt);
@@ -1426,25 +1426,25 @@ namespace CadClass2014
             this.label_status.TabIndex = 6;
             this.label_status.Text = "Status";
             // 
-            // _button_past
+            // _button_paste
             // 
-            this._button_past.Location = new System.Drawing.Point(221, 287);
-            this._button_past.Name = "_button_past";
-            this._button_past.Size = new System.Drawing.Size(218, 23);
-            this._button_past.TabIndex = 5;
-            this._button_past.Text = "Einfügen aus Zwischenablage";
-            this._button_past.UseVisualStyleBackColor = true;
-            this._button_past.Click += new System.EventHandler(this._button_past_Click);
+            this._button_paste.Location = new System.Drawing.Point(221, 287);
+            this._button_paste.Name = "_button_paste";
+            this._button_paste.Size = new System.Drawing.Size(218, 23);
+            this._button_paste.TabIndex = 5;
+            this._button_paste.Text = "Einfügen aus Zwischenablage";
+            this._button_paste.UseVisualStyleBackColor = true;
+            this._button_paste.Click += new System.EventHandler(this._button_paste_Click);
             // 
-            // _button_acvtivate
+            // _button_activate
             // 
-            this._button_acvtivate.Location = new System.Drawing.Point(364, 142);
-            this._button_acvtivate.Name = "_button_acvtivate";
-            this._button_acvtivate.Size = new System.Drawing.Size(75, 23);
-            this._button_acvtivate.TabIndex = 4;
-            this._button_acvtivate.Text = "Aktivieren";
-            this._button_acvtivate.UseVisualStyleBackColor = true;
-            this._button_acvtivate.Click += new System.EventHandler(this._button_acvtivate_Click);
+            this._button_activate.Location = new System.Drawing.Point(364, 142);
+            this._button_activate.Name = "_button_activate";
+            this._button_activate.Size = new System.Drawing.Size(75, 23);
+            this._button_activate.TabIndex = 4;
+            this._button_activate.Text = "Aktivieren";
+            this._button_activate.UseVisualStyleBackColor = true;
+            this._button_activate.Click += new System.EventHandler(this._button_activate_Click);
             // 
             // label40
             // 
@@ -1592,7 +1592,7 @@ namespace CadClass2014
             this.groupBox4.PerformLayout();
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
-            this.tbpContnetCenter.ResumeLayout(false);
+            this.tbpContentCenter.ResumeLayout(false);
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
             this.tbpBaugruppe.ResumeLayout(false);
@@ -1603,7 +1603,7 @@ namespace CadClass2014
             this.groupBox8.PerformLayout();
             this.groupBox7.ResumeLayout(false);
             this.groupBox7.PerformLayout();
-            this.tbp.ResumeLayout(false);
+            this.tbpDateitypen.ResumeLayout(false);
             this.groupBox9.ResumeLayout(false);
             this.groupBox9.PerformLayout();
             this.tbpLicens.ResumeLayout(false);
@@ -1631,10 +1631,10 @@ namespace CadClass2014
         private System.Windows.Forms.ToolStripMenuItem registrierenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem infoToolStripMenuItem;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.TabPage tbpContnetCenter;
+        private System.Windows.Forms.TabPage tbpContentCenter;
         private System.Windows.Forms.TabPage tbpBaugruppe;
         private System.Windows.Forms.TabPage tbpZeichnung;
-        private System.Windows.Forms.TabPage tbp;
+        private System.Windows.Forms.TabPage tbpDateitypen;
         private System.Windows.Forms.CheckBox chkAllgemeinVolumen;
         private System.Windows.Forms.TextBox txtAllgemeinVolumen;
         private System.Windows.Forms.Label label6;
@@ -1758,8 +1758,8 @@ namespace CadClass2014
         private System.Windows.Forms.TextBox txtSerialkey;
 
         List<string> Liste = new List<string>();
-        private System.Windows.Forms.Button _button_past;
-        private System.Windows.Forms.Button _button_acvtivate;
+        private System.Windows.Forms.Button _button_paste;
+        private System.Windows.Forms.Button _button_activate;
         private System.Windows.Forms.Label label_status;
         private System.Windows.Forms.Label label41;
 
@@ -2046,7 +2046,7 @@ namespace CadClass2014
             this.Übernehmen();
         }
 
-        private void txtAllgemineLänge_TextChanged(object sender, EventArgs e)
+        private void txtAllgemeinLänge_TextChanged(object sender, EventArgs e)
         {
             this.txtBaugruppeLänge.Text = this.txtAllgemeinLänge.Text;
         }
@@ -2187,7 +2187,7 @@ namespace CadClass2014
             about.Dispose();
         }
 
-        private void _button_acvtivate_Click(object sender, EventArgs e)
+        private void _button_activate_Click(object sender, EventArgs e)
         {
 
             eMailActivate activate = new eMailActivate();
@@ -2219,7 +2219,7 @@ namespace CadClass2014
 
         }
 
-        private void _button_past_Click(object sender, EventArgs e)
+        private void _button_paste_Click(object sender, EventArgs e)
         {
             Licence.Lizens Lizent = new Licence.Lizens();
             try

@@ -15,22 +15,22 @@ namespace CadClass2014
 
         private void InitializeComponent()
         {
-            this.button1 = new System.Windows.Forms.Button();
+            this._button_cancel = new System.Windows.Forms.Button();
             this._button_copy_clip = new System.Windows.Forms.Button();
             this._button_openmail = new System.Windows.Forms.Button();
             this._textBox_email = new System.Windows.Forms.TextBox();
             this._textBox_mail = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
-            // button1
+            // _button_cancel
             // 
-            this.button1.Location = new System.Drawing.Point(484, 264);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "Abbrechen";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this._button_cancel.Location = new System.Drawing.Point(484, 264);
+            this._button_cancel.Name = "_button_cancel";
+            this._button_cancel.Size = new System.Drawing.Size(75, 23);
+            this._button_cancel.TabIndex = 0;
+            this._button_cancel.Text = "Abbrechen";
+            this._button_cancel.UseVisualStyleBackColor = true;
+            this._button_cancel.Click += new System.EventHandler(this._button_cancel_Click);
             // 
             // _button_copy_clip
             // 
@@ -77,7 +77,7 @@ namespace CadClass2014
             this.Controls.Add(this._textBox_email);
             this.Controls.Add(this._button_openmail);
             this.Controls.Add(this._button_copy_clip);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this._button_cancel);
             this.Name = "eMailActivate";
             this.Text = "eMailActivate";
             this.Shown += new System.EventHandler(this.eMailActivate_Shown);
@@ -85,7 +85,7 @@ namespace CadClass2014
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button _button_cancel;
         private System.Windows.Forms.Button _button_copy_clip;
         private System.Windows.Forms.Button _button_openmail;
         private System.Windows.Forms.TextBox _textBox_email;

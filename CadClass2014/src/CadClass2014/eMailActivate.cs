@@ -30,7 +30,7 @@ CAD Class 2015 Lizenzaktivierung
             _textBox_mail.Text = mailmessage.Replace("[KEY]", Key);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void _button_cancel_Click(object sender, EventArgs e)
         {
             Close();
         }
