@@ -8,12 +8,12 @@ namespace CadClass2014
         public AboutBox1()
         {
             InitializeComponent();
-            Assembly ass = Assembly.GetExecutingAssembly();
-            string product = ((AssemblyProductAttribute)ass.GetCustomAttribute(typeof(AssemblyProductAttribute))).Product;
+            Assembly assembly = Assembly.GetExecutingAssembly();
+            string product = ((AssemblyProductAttribute)assembly.GetCustomAttribute(typeof(AssemblyProductAttribute))).Product;
             this.Text = "Info über " + product;
             this.labelProductName.Text = product;
-            this.labelVersion.Text = "Version " + ass.GetName().Version.ToString();
-            this.labelCopyright.Text = ((AssemblyCopyrightAttribute)ass.GetCustomAttribute(typeof(AssemblyCopyrightAttribute))).Copyright;
+            this.labelVersion.Text = "Version " + assembly.GetName().Version.ToString();
+            this.labelCopyright.Text = ((AssemblyCopyrightAttribute)assembly.GetCustomAttribute(typeof(AssemblyCopyrightAttribute))).Copyright;
         }
     }
 }

@@ -1770,8 +1770,8 @@ namespace CadClass2014
         }
         private void hilfeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Reflection.Assembly ass = System.Reflection.Assembly.GetExecutingAssembly();
-            string currentProgramm =  ass.Location;
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
+            string currentProgramm =  assembly.Location;
     
             string filename = currentProgramm;
             string[] path = filename.Split('\\', '/');
@@ -1801,9 +1801,9 @@ namespace CadClass2014
         {
             Config config = new Config();
             
-            string text = null;
-            string TextboxgruppeCheckbox = null;
-            string cboGruppeCheckbox = null;
+            string txtName = null;
+            string chkName = null;
+            string cboName = null;
             string cboxwert = null;
 
             string strValid = "";
@@ -1858,9 +1858,9 @@ namespace CadClass2014
 
                                         if (gpbControl is TextBox)
                                         {
-                                            text = gpbControl.Name;
-                                            text = text.Remove(0, 3);
-                                            this.Auslesen(Liste, text, out strOutPut);
+                                            txtName = gpbControl.Name;
+                                            txtName = txtName.Remove(0, 3);
+                                            this.Auslesen(Liste, txtName, out strOutPut);
                                             varToken = strOutPut.Split('|');
                                             gpbControl.Text = varToken[1];
                                         }
@@ -1868,9 +1868,9 @@ namespace CadClass2014
                                         if (gpbControl is CheckBox)
                                         {
                                             CheckBox chk = (CheckBox)gpbControl;
-                                            TextboxgruppeCheckbox = chk.Name;
-                                            TextboxgruppeCheckbox = TextboxgruppeCheckbox.Remove(0, 3);
-                                            Auslesen_chkBox(Liste, TextboxgruppeCheckbox, out strOutPut);
+                                            chkName = chk.Name;
+                                            chkName = chkName.Remove(0, 3);
+                                            Auslesen_chkBox(Liste, chkName, out strOutPut);
                                             if (strOutPut.IndexOf("Checked") != -1)
                                             {
                                                 chk.CheckState = CheckState.Checked;
@@ -1884,13 +1884,13 @@ namespace CadClass2014
                                         if (gpbControl is ComboBox)
                                         {
                                             ComboBox cbo = (ComboBox)gpbControl;
-                                            cboGruppeCheckbox = cbo.Name;
-                                            cboGruppeCheckbox = cboGruppeCheckbox.Remove(0, 3);
+                                            cboName = cbo.Name;
+                                            cboName = cboName.Remove(0, 3);
                                             if (gpbControl.Name.IndexOf("cboGen") != -1)
                                             {
-                                                Auslesen_cboBox(Liste, cboGruppeCheckbox, out cboxwert);
+                                                Auslesen_cboBox(Liste, cboName, out cboxwert);
                                                 varToken = cboxwert.Split('|');
-                                                if (cboGruppeCheckbox.IndexOf("Einheit") != -1)
+                                                if (cboName.IndexOf("Einheit") != -1)
                                                 {
                                                     if (gpbControl.Name.IndexOf("asse") != -1)
                                                     {
@@ -1931,7 +1931,7 @@ namespace CadClass2014
                                                     cbo.Items.Add("5");
                                                     cbo.Items.Add("6");
 
-                                                    Auslesen_cboBox(Liste, cboGruppeCheckbox, out cboxwert);
+                                                    Auslesen_cboBox(Liste, cboName, out cboxwert);
                                                     varToken = cboxwert.Split('|');
                                                     cbo.SelectedItem = varToken[1];
                                                 }
@@ -1946,9 +1946,9 @@ namespace CadClass2014
                                 else if (tblControl is CheckBox)
                                 {
                                     CheckBox chk = (CheckBox)tblControl;
-                                    TextboxgruppeCheckbox = chk.Name;
-                                    TextboxgruppeCheckbox = TextboxgruppeCheckbox.Remove(0, 3);
-                                    Auslesen_chkBox(Liste, TextboxgruppeCheckbox, out strOutPut);
+                                    chkName = chk.Name;
+                                    chkName = chkName.Remove(0, 3);
+                                    Auslesen_chkBox(Liste, chkName, out strOutPut);
                                     if (strOutPut.IndexOf("Checked") != -1)
                                     {
                                         chk.CheckState = CheckState.Checked;
@@ -1974,7 +1974,7 @@ namespace CadClass2014
         public void Auslesen(List<string> Liste, string txtName, out string val)
         {
             short i = 0;
-            string[] iTmp = null;
+            string[] Splitt = null;
             val = "";
             if (!String.IsNullOrEmpty(val))
             {
@@ -1984,8 +1984,8 @@ namespace CadClass2014
             {
                 if (Liste[i].IndexOf(txtName) != -1)
                 {
-                    iTmp = Liste[i].Split('|');
-                    if (iTmp[0] == txtName)
+                    Splitt = Liste[i].Split('|');
+                    if (Splitt[0] == txtName)
                     {
                         val = Liste[i];
                         return;
@@ -1997,7 +1997,7 @@ namespace CadClass2014
         public void Auslesen_chkBox(List<string> Liste, string chkName, out string val)
         {
             short i = 0;
-            string[] iTmp = null;
+            string[] Splitt = null;
             val = "";
             if (!string.IsNullOrEmpty(val))
             {
@@ -2007,8 +2007,8 @@ namespace CadClass2014
             {
                 if (Liste[i].IndexOf(chkName) != -1)
                 {
-                    iTmp = Liste[i].Split('|');
-                    if (iTmp[0] == chkName)
+                    Splitt = Liste[i].Split('|');
+                    if (Splitt[0] == chkName)
                     {
                         val = Liste[i];
                         return;
@@ -2019,7 +2019,7 @@ namespace CadClass2014
         public void Auslesen_cboBox(List<string> Liste, string cboName, out string cboValue)
         {
             short i = 0;
-            string[] iTmp = null;
+            string[] Splitt = null;
             string[] iTmp1 = null;
             cboValue = "";
             if (cboName.IndexOf("Einheit") != -1)
@@ -2032,8 +2032,8 @@ namespace CadClass2014
             {
                 if (Liste[i].IndexOf(cboName) != -1)
                 {
-                    iTmp = Liste[i].Split('|');
-                    if (iTmp[0] == cboName)
+                    Splitt = Liste[i].Split('|');
+                    if (Splitt[0] == cboName)
                     {
                         cboValue = Liste[i];
                         return;
