@@ -9,11 +9,11 @@ namespace CadClass2014
         {
             InitializeComponent();
             Assembly assembly = Assembly.GetExecutingAssembly();
-            string product = ((AssemblyProductAttribute)assembly.GetCustomAttribute(typeof(AssemblyProductAttribute))).Product;
+            string product = assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
             this.Text = "Info über " + product;
             this.labelProductName.Text = product;
             this.labelVersion.Text = "Version " + assembly.GetName().Version.ToString();
-            this.labelCopyright.Text = ((AssemblyCopyrightAttribute)assembly.GetCustomAttribute(typeof(AssemblyCopyrightAttribute))).Copyright;
+            this.labelCopyright.Text = assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright;
         }
     }
 }

@@ -84,7 +84,7 @@ namespace CadClass2014
                 for (i = 0; i <= Liste.Count - 1; i++)
                 {
 
-                    n = Liste[i].ToString();
+                    n = Liste[i];
                     if ((Liste[i].IndexOf("Datum") != -1) |
                         (Liste[i].IndexOf("Subtyp") != -1) | string.IsNullOrEmpty(Liste[i]))
                     {
@@ -113,9 +113,6 @@ namespace CadClass2014
             short i = 0; string[] Splitt;
             val = "";
 
-            if (!string.IsNullOrEmpty(val))
-            { val = ""; }
-
             for (i = 0; i <= Liste.Count - 1; i++)
             {
                 if (Liste[i].IndexOf(txtName) != -1)
@@ -126,7 +123,7 @@ namespace CadClass2014
                         // Split cuts at every '|', so only the first field after the name comes
                         // back. For example, "AllgemeinLänge|Länge|mm|Checked|2" yields "Länge",
                         // not the whole "Länge|mm|Checked|2".
-                        val = Splitt[1].ToString();
+                        val = Splitt[1];
                         return;
                     }
                 }
@@ -186,7 +183,7 @@ namespace CadClass2014
                 for (i = 0; i <= newKonfListe.Count - 1; i++)
                 {
 
-                    n = newKonfListe[i].ToString();
+                    n = newKonfListe[i];
                     if ((newKonfListe[i].IndexOf("Datum") != -1) |
                        (newKonfListe[i].IndexOf("Subtyp") != -1) | string.IsNullOrEmpty(newKonfListe[i]))
                     {
@@ -214,8 +211,6 @@ namespace CadClass2014
         public void Write_Config(List<string> Liste, string key, string licens)
         {
             int i = 0; XmlWriter xmltxtWriter = null; XmlWriterSettings Settings = null;  string[] spl ;string typ = "";
-
-            xmltxtWriter = null;
 
             string path = ""; string PFad = "p";
 
@@ -271,11 +266,11 @@ namespace CadClass2014
                     switch (spl[0])
                     {
                         case "K": //Oberer Knoten
-                            typ = spl[1].ToString();
+                            typ = spl[1];
                             break;
                         case "U": //Unterer Knoten
-                            xmltxtWriter.WriteElementString("Subtyp", spl[1].ToString());
-                            typ = spl[1].ToString();
+                            xmltxtWriter.WriteElementString("Subtyp", spl[1]);
+                            typ = spl[1];
                             break;
                         case "A": //Element mit 2 Value             
                             xmltxtWriter.WriteStartElement(typ);
@@ -441,8 +436,6 @@ namespace CadClass2014
         {
             XmlWriter xmltxtWriter = null;
             XmlWriterSettings Settings = null;
-
-            xmltxtWriter = null;
 
             string path1 = "";
             string path2 = "";

@@ -1770,11 +1770,7 @@ namespace CadClass2014
         }
         private void hilfeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
-            string currentProgramm =  assembly.Location;
-    
-            string filename = currentProgramm;
-            string[] path = filename.Split('\\', '/');
+            string[] path = System.Reflection.Assembly.GetExecutingAssembly().Location.Split('\\', '/');
             path[path.Length - 1] = "Hilfe\\index.html";
             string helpURL = string.Join("\\", path);
 
@@ -1858,8 +1854,7 @@ namespace CadClass2014
 
                                         if (gpbControl is TextBox)
                                         {
-                                            txtName = gpbControl.Name;
-                                            txtName = txtName.Remove(0, 3);
+                                            txtName = gpbControl.Name.Remove(0, 3);
                                             this.Auslesen(Liste, txtName, out strOutPut);
                                             varToken = strOutPut.Split('|');
                                             gpbControl.Text = varToken[1];
@@ -1868,8 +1863,7 @@ namespace CadClass2014
                                         if (gpbControl is CheckBox)
                                         {
                                             CheckBox chk = (CheckBox)gpbControl;
-                                            chkName = chk.Name;
-                                            chkName = chkName.Remove(0, 3);
+                                            chkName = chk.Name.Remove(0, 3);
                                             Auslesen_chkBox(Liste, chkName, out strOutPut);
                                             if (strOutPut.IndexOf("Checked") != -1)
                                             {
@@ -1884,8 +1878,7 @@ namespace CadClass2014
                                         if (gpbControl is ComboBox)
                                         {
                                             ComboBox cbo = (ComboBox)gpbControl;
-                                            cboName = cbo.Name;
-                                            cboName = cboName.Remove(0, 3);
+                                            cboName = cbo.Name.Remove(0, 3);
                                             if (gpbControl.Name.IndexOf("cboGen") != -1)
                                             {
                                                 Auslesen_cboBox(Liste, cboName, out cboxwert);
@@ -1946,8 +1939,7 @@ namespace CadClass2014
                                 else if (tblControl is CheckBox)
                                 {
                                     CheckBox chk = (CheckBox)tblControl;
-                                    chkName = chk.Name;
-                                    chkName = chkName.Remove(0, 3);
+                                    chkName = chk.Name.Remove(0, 3);
                                     Auslesen_chkBox(Liste, chkName, out strOutPut);
                                     if (strOutPut.IndexOf("Checked") != -1)
                                     {
@@ -1966,7 +1958,6 @@ namespace CadClass2014
                     }
 
                 }
-            config = null;
         }
 
        
@@ -1976,10 +1967,6 @@ namespace CadClass2014
             short i = 0;
             string[] Splitt = null;
             val = "";
-            if (!String.IsNullOrEmpty(val))
-            {
-                val = "";
-            }
             for (i = 0; i <= Liste.Count - 1; i++)
             {
                 if (Liste[i].IndexOf(txtName) != -1)
@@ -1999,10 +1986,6 @@ namespace CadClass2014
             short i = 0;
             string[] Splitt = null;
             val = "";
-            if (!string.IsNullOrEmpty(val))
-            {
-                val = "";
-            }
             for (i = 0; i <= Liste.Count - 1; i++)
             {
                 if (Liste[i].IndexOf(chkName) != -1)
@@ -2020,13 +2003,10 @@ namespace CadClass2014
         {
             short i = 0;
             string[] Splitt = null;
-            string[] iTmp1 = null;
             cboValue = "";
             if (cboName.IndexOf("Einheit") != -1)
             {
-                var container = cboName.Split(new string[] { "Einheit" }, System.StringSplitOptions.None);
-                iTmp1 = container;
-                cboName = iTmp1[0];
+                cboName = cboName.Split(new string[] { "Einheit" }, System.StringSplitOptions.None)[0];
             }
             for (i = 0; i <= Liste.Count - 1; i++)
             {
@@ -2104,71 +2084,70 @@ namespace CadClass2014
             this.Liste.Clear();
             //Füllen
             Liste.Add("K&Allgemein");
-            Liste.Add("A&AllgemeinLänge&" + txtAllgemeinLänge.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkAllgemeinLänge.CheckState + "|" + this.cboGenLänge.Text.ToString());
-            Liste.Add("-&AllgemeinBreite&" + txtAllgemeinBreite.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkAllgemeinBreite.CheckState + "|" + this.cboGenLänge.Text.ToString());
-            Liste.Add("-&AllgemeinHöhe&" + txtAllgemeinHöhe.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkAllgemeinHöhe.CheckState + "|" + this.cboGenLänge.Text.ToString());
-            Liste.Add("-&AllgemeinMasse&" + txtAllgemeinMasse.Text.ToString() + "|" + this.cboGenMasseEinheit.Text.ToString() + "|" + chkAllgemeinMasse.CheckState + "|" + this.cboGenMasse.Text.ToString());
-            Liste.Add("-&AllgemeinFläche&" + txtAllgemeinFläche.Text.ToString() + "|" + this.cboGenFlächeEinheit.Text.ToString() + "|" + chkAllgemeinFläche.CheckState + "|" + this.cboGenFläche.Text.ToString());
-            Liste.Add("-&AllgemeinVolumen&" + txtAllgemeinVolumen.Text.ToString() + "|" + this.cboGenVolumenEinheit.Text.ToString() + "|" + chkAllgemeinVolumen.CheckState + "|" + this.cboGenVolumen.Text.ToString());
+            Liste.Add("A&AllgemeinLänge&" + txtAllgemeinLänge.Text + "|" + this.cboGenLängeEinheit.Text + "|" + chkAllgemeinLänge.CheckState + "|" + this.cboGenLänge.Text);
+            Liste.Add("-&AllgemeinBreite&" + txtAllgemeinBreite.Text + "|" + this.cboGenLängeEinheit.Text + "|" + chkAllgemeinBreite.CheckState + "|" + this.cboGenLänge.Text);
+            Liste.Add("-&AllgemeinHöhe&" + txtAllgemeinHöhe.Text + "|" + this.cboGenLängeEinheit.Text + "|" + chkAllgemeinHöhe.CheckState + "|" + this.cboGenLänge.Text);
+            Liste.Add("-&AllgemeinMasse&" + txtAllgemeinMasse.Text + "|" + this.cboGenMasseEinheit.Text + "|" + chkAllgemeinMasse.CheckState + "|" + this.cboGenMasse.Text);
+            Liste.Add("-&AllgemeinFläche&" + txtAllgemeinFläche.Text + "|" + this.cboGenFlächeEinheit.Text + "|" + chkAllgemeinFläche.CheckState + "|" + this.cboGenFläche.Text);
+            Liste.Add("-&AllgemeinVolumen&" + txtAllgemeinVolumen.Text + "|" + this.cboGenVolumenEinheit.Text + "|" + chkAllgemeinVolumen.CheckState + "|" + this.cboGenVolumen.Text);
 
-            Liste.Add("-&GenLänge&" + this.cboGenLänge.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString());
-            Liste.Add("-&GenFläche&" + this.cboGenFläche.Text.ToString() + "|" + this.cboGenFlächeEinheit.Text.ToString());
-            Liste.Add("-&GenMasse&" + this.cboGenMasse.Text.ToString() + "|" + this.cboGenMasseEinheit.Text.ToString());
-            Liste.Add("-&GenVolumen&" + this.cboGenVolumen.Text.ToString() + "|" + this.cboGenVolumenEinheit.Text.ToString());
+            Liste.Add("-&GenLänge&" + this.cboGenLänge.Text + "|" + this.cboGenLängeEinheit.Text);
+            Liste.Add("-&GenFläche&" + this.cboGenFläche.Text + "|" + this.cboGenFlächeEinheit.Text);
+            Liste.Add("-&GenMasse&" + this.cboGenMasse.Text + "|" + this.cboGenMasseEinheit.Text);
+            Liste.Add("-&GenVolumen&" + this.cboGenVolumen.Text + "|" + this.cboGenVolumenEinheit.Text);
             Liste.Add("End");
 
             Liste.Add("K&Bauteil");
-            Liste.Add("A&Material&" + txtMaterial.Text.ToString() + "|" + chkMaterial.CheckState);
+            Liste.Add("A&Material&" + txtMaterial.Text + "|" + chkMaterial.CheckState);
             Liste.Add("End");
             Liste.Add("K&Blechteil");
-            Liste.Add("A&Abwicklungsfläche&" + txtAbwicklungsfläche.Text.ToString() + "|" + this.cboGenFlächeEinheit.Text.ToString() + "|" + chkAbwicklungsfläche.CheckState + "|" + cboGenFläche.Text.ToString());
-            Liste.Add("-&Biegeradius&" + txtBiegeradius.Text.ToString() + "|mm|" + chkBiegeradius.CheckState + "|" + cboGenLänge.Text.ToString());
-            Liste.Add("-&Blechmaterial&" + txtBlechmaterial.Text.ToString() + "|" + chkBlechmaterial.CheckState);
-            Liste.Add("-&Blechstärke&" + txtBlechstärke.Text.ToString() + "|mm|" + chkBlechstärke.CheckState + "|" + cboGenLänge.Text.ToString());
-            Liste.Add("-&Zuschnittslänge&" + txtZuschnittslänge.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkZuschnittslänge.CheckState + "|" + cboGenLänge.Text.ToString());
-            Liste.Add("-&Zuschnittsbreite&" + txtZuschnittsbreite.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkZuschnittslänge.CheckState + "|" + cboGenLänge.Text.ToString());
+            Liste.Add("A&Abwicklungsfläche&" + txtAbwicklungsfläche.Text + "|" + this.cboGenFlächeEinheit.Text + "|" + chkAbwicklungsfläche.CheckState + "|" + cboGenFläche.Text);
+            Liste.Add("-&Biegeradius&" + txtBiegeradius.Text + "|mm|" + chkBiegeradius.CheckState + "|" + cboGenLänge.Text);
+            Liste.Add("-&Blechmaterial&" + txtBlechmaterial.Text + "|" + chkBlechmaterial.CheckState);
+            Liste.Add("-&Blechstärke&" + txtBlechstärke.Text + "|mm|" + chkBlechstärke.CheckState + "|" + cboGenLänge.Text);
+            Liste.Add("-&Zuschnittslänge&" + txtZuschnittslänge.Text + "|" + this.cboGenLängeEinheit.Text + "|" + chkZuschnittslänge.CheckState + "|" + cboGenLänge.Text);
+            Liste.Add("-&Zuschnittsbreite&" + txtZuschnittsbreite.Text + "|" + this.cboGenLängeEinheit.Text + "|" + chkZuschnittslänge.CheckState + "|" + cboGenLänge.Text);
             Liste.Add("End");
 
             Liste.Add("K&ContentCenterPart");
-            Liste.Add("A&Bezeichnung&" + txtBezeichnung.Text.ToString() + "|" + chkBezeichnung.CheckState);
-            Liste.Add("-&Größe&" + txtGröße.Text.ToString() + "|" + chkGröße.CheckState);
-            Liste.Add("-&Norm&" + txtNorm.Text.ToString() + "|" + chkNorm.CheckState);
+            Liste.Add("A&Bezeichnung&" + txtBezeichnung.Text + "|" + chkBezeichnung.CheckState);
+            Liste.Add("-&Größe&" + txtGröße.Text + "|" + chkGröße.CheckState);
+            Liste.Add("-&Norm&" + txtNorm.Text + "|" + chkNorm.CheckState);
             Liste.Add("End");
 
             Liste.Add("K&Baugruppe");
-            Liste.Add("A&BaugruppeLänge&" + txtAllgemeinLänge.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkBaugruppeLänge.CheckState + "|" + this.cboGenLänge.Text.ToString());
-            Liste.Add("-&BaugruppeBreite&" + txtAllgemeinBreite.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkBaugruppeBreite.CheckState + "|" + this.cboGenLänge.Text.ToString());
-            Liste.Add("-&BaugruppeHöhe&" + txtAllgemeinHöhe.Text.ToString() + "|" + this.cboGenLängeEinheit.Text.ToString() + "|" + chkBaugruppeHöhe.CheckState + "|" + this.cboGenLänge.Text.ToString());
-            Liste.Add("-&BaugruppeMasse&" + txtAllgemeinMasse.Text.ToString() + "|" + this.cboGenMasseEinheit.Text.ToString() + "|" + chkBaugruppeMasse.CheckState + "|" + this.cboGenMasse.Text.ToString());
-            Liste.Add("-&BaugruppeVolumen&" + txtAllgemeinVolumen.Text.ToString() + "|" + this.cboGenVolumenEinheit.Text.ToString() + "|" + chkBaugruppeVolumen.CheckState + "|" + this.cboGenVolumen.Text.ToString());
-            Liste.Add("-&BaugruppeFläche&" + txtAllgemeinFläche.Text.ToString() + "|" + this.cboGenFlächeEinheit.Text.ToString() + "|" + chkBaugruppeFläche.CheckState + "|" + this.cboGenFläche.Text.ToString());
+            Liste.Add("A&BaugruppeLänge&" + txtAllgemeinLänge.Text + "|" + this.cboGenLängeEinheit.Text + "|" + chkBaugruppeLänge.CheckState + "|" + this.cboGenLänge.Text);
+            Liste.Add("-&BaugruppeBreite&" + txtAllgemeinBreite.Text + "|" + this.cboGenLängeEinheit.Text + "|" + chkBaugruppeBreite.CheckState + "|" + this.cboGenLänge.Text);
+            Liste.Add("-&BaugruppeHöhe&" + txtAllgemeinHöhe.Text + "|" + this.cboGenLängeEinheit.Text + "|" + chkBaugruppeHöhe.CheckState + "|" + this.cboGenLänge.Text);
+            Liste.Add("-&BaugruppeMasse&" + txtAllgemeinMasse.Text + "|" + this.cboGenMasseEinheit.Text + "|" + chkBaugruppeMasse.CheckState + "|" + this.cboGenMasse.Text);
+            Liste.Add("-&BaugruppeVolumen&" + txtAllgemeinVolumen.Text + "|" + this.cboGenVolumenEinheit.Text + "|" + chkBaugruppeVolumen.CheckState + "|" + this.cboGenVolumen.Text);
+            Liste.Add("-&BaugruppeFläche&" + txtAllgemeinFläche.Text + "|" + this.cboGenFlächeEinheit.Text + "|" + chkBaugruppeFläche.CheckState + "|" + this.cboGenFläche.Text);
             Liste.Add("End");
 
             Liste.Add("K&Zeichnung");
-            Liste.Add("A&Maßstab&" + txtMaßstab.Text.ToString() + "|" + chkMaßstab.CheckState);
-            Liste.Add("-&Blattgröße&" + txtBlattgröße.Text.ToString() + "|" + chkBlattgröße.CheckState);
+            Liste.Add("A&Maßstab&" + txtMaßstab.Text + "|" + chkMaßstab.CheckState);
+            Liste.Add("-&Blattgröße&" + txtBlattgröße.Text + "|" + chkBlattgröße.CheckState);
             Liste.Add("U&Dateityp");
-            Liste.Add("-&ZInhaltBauteil&" + this.txtZInhaltBauteil.Text.ToString());
-            Liste.Add("-&ZInhaltBlechgekantet&" + this.txtZInhaltBlechgekantet.Text.ToString());
-            Liste.Add("-&ZInhaltBlechabwicklung&" + this.txtZInhaltBlechabwicklung.Text.ToString());
-            Liste.Add("-&ZInhaltBaugruppe&" + this.txtZInhaltBaugruppe.Text.ToString());
-            Liste.Add("-&ZInhaltSchweißbaugruppe&" + this.txtZInhaltSchweißbaugruppe.Text.ToString());
-            Liste.Add("-&ZInhaltPräsentation&" + this.txtZInhaltPräsentation.Text.ToString());
+            Liste.Add("-&ZInhaltBauteil&" + this.txtZInhaltBauteil.Text);
+            Liste.Add("-&ZInhaltBlechgekantet&" + this.txtZInhaltBlechgekantet.Text);
+            Liste.Add("-&ZInhaltBlechabwicklung&" + this.txtZInhaltBlechabwicklung.Text);
+            Liste.Add("-&ZInhaltBaugruppe&" + this.txtZInhaltBaugruppe.Text);
+            Liste.Add("-&ZInhaltSchweißbaugruppe&" + this.txtZInhaltSchweißbaugruppe.Text);
+            Liste.Add("-&ZInhaltPräsentation&" + this.txtZInhaltPräsentation.Text);
             Liste.Add("End");
             Liste.Add("End");
             Liste.Add("K&Dateityp");
-            Liste.Add("A&DateitypBauteil&" + txtDateitypBauteil.Text.ToString());
-            Liste.Add("-&DateitypBlechteil&" + txtDateitypBlechteil.Text.ToString());
-            Liste.Add("-&DateitypContentCenter&" + txtDateitypContentCenter.Text.ToString());
-            Liste.Add("-&DateitypBaugruppe&" + txtDateitypBaugruppe.Text.ToString());
-            Liste.Add("-&DateitypSchweißbaugruppe&" + txtDateitypSchweißbaugruppe.Text.ToString());
-            Liste.Add("-&DateitypPräsentation&" + txtDateitypPräsentation.Text.ToString());
+            Liste.Add("A&DateitypBauteil&" + txtDateitypBauteil.Text);
+            Liste.Add("-&DateitypBlechteil&" + txtDateitypBlechteil.Text);
+            Liste.Add("-&DateitypContentCenter&" + txtDateitypContentCenter.Text);
+            Liste.Add("-&DateitypBaugruppe&" + txtDateitypBaugruppe.Text);
+            Liste.Add("-&DateitypSchweißbaugruppe&" + txtDateitypSchweißbaugruppe.Text);
+            Liste.Add("-&DateitypPräsentation&" + txtDateitypPräsentation.Text);
             Liste.Add("End");
-            config.Write_Config(Liste, this.txtSerialkey.Text.ToString(), this.txtLicenskey.Text.ToString());
+            config.Write_Config(Liste, this.txtSerialkey.Text, this.txtLicenskey.Text);
 
            
 
-            config = null;
             this.Close();
 
         }
@@ -2177,7 +2156,6 @@ namespace CadClass2014
         {
             Path path = new Path();
             path.ShowDialog();
-            path = null;
         }
 
         private void infoToolStripMenuItem_Click(object sender, EventArgs e)
